@@ -31,7 +31,7 @@ namespace Io.Cucumber.Messages {
     public static global::Google.Protobuf.MessageParser<RuntimeConfig> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-      get { return global::Io.Cucumber.Messages.MessagesReflection.Descriptor.MessageTypes[27]; }
+      get { return global::Io.Cucumber.Messages.MessagesReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

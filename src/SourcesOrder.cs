@@ -24,7 +24,7 @@ namespace Io.Cucumber.Messages {
     public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
       // Picks this type from the shared descriptor by position. The index has to stay aligned with
       // that descriptor, or reflection and JSON output describe some other message's fields.
-      get { return global::Io.Cucumber.Messages.MessagesReflection.Descriptor.MessageTypes[26]; }
+      get { return global::Io.Cucumber.Messages.MessagesReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

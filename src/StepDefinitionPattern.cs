@@ -26,7 +26,7 @@ namespace Io.Cucumber.Messages {
     public static global::Google.Protobuf.MessageParser<StepDefinitionPattern> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-      get { return global::Io.Cucumber.Messages.MessagesReflection.Descriptor.MessageTypes[31]; }
+      get { return global::Io.Cucumber.Messages.MessagesReflection.Descriptor.MessageTypes[5]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -28,7 +28,7 @@ namespace Io.Cucumber.Messages {
     public static global::Google.Protobuf.MessageParser<SupportCodeConfig> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-      get { return global::Io.Cucumber.Messages.MessagesReflection.Descriptor.MessageTypes[28]; }
+      get { return global::Io.Cucumber.Messages.MessagesReflection.Descriptor.MessageTypes[2]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
